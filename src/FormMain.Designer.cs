@@ -22,6 +22,11 @@ namespace EDExpedition
             this.tbExobiology_SamplingTool_CurrentSpecies = new System.Windows.Forms.TextBox();
             this.lblExobiology_SamplingTool_ScanStage = new System.Windows.Forms.Label();
             this.SamplingProgressExobiology = new EDExpedition.UserControls.UC_SamplingProgress();
+            this.lblExobiology_Commander = new System.Windows.Forms.Label();
+            this.tbExobiology_Commander = new System.Windows.Forms.TextBox();
+            this.lblExobiology_StartDate = new System.Windows.Forms.Label();
+            this.dtpExobiology_StartDate = new System.Windows.Forms.DateTimePicker();
+            this.btnExobiology_Import = new System.Windows.Forms.Button();
             this.tbCurrentJournalPath = new System.Windows.Forms.TextBox();
             this.pgbExobiology_ProgressParseJournals = new System.Windows.Forms.ProgressBar();
             this.lblExobiology_ProgressParseJournals = new System.Windows.Forms.Label();
@@ -53,6 +58,11 @@ namespace EDExpedition
             // tabPageExobiology
             // 
             this.tabPageExobiology.Controls.Add(this.groupBox1);
+            this.tabPageExobiology.Controls.Add(this.lblExobiology_Commander);
+            this.tabPageExobiology.Controls.Add(this.tbExobiology_Commander);
+            this.tabPageExobiology.Controls.Add(this.lblExobiology_StartDate);
+            this.tabPageExobiology.Controls.Add(this.dtpExobiology_StartDate);
+            this.tabPageExobiology.Controls.Add(this.btnExobiology_Import);
             this.tabPageExobiology.Controls.Add(this.tbCurrentJournalPath);
             this.tabPageExobiology.Controls.Add(this.pgbExobiology_ProgressParseJournals);
             this.tabPageExobiology.Controls.Add(this.lblExobiology_ProgressParseJournals);
@@ -98,6 +108,41 @@ namespace EDExpedition
             // 
             this.SamplingProgressExobiology.Name = "SamplingProgressExobiology";
             this.SamplingProgressExobiology.Size = new System.Drawing.Size(150, 20);
+            // 
+            // lblExobiology_Commander
+            // 
+            this.lblExobiology_Commander.Location = new System.Drawing.Point(8, 81);
+            this.lblExobiology_Commander.Name = "lblExobiology_Commander";
+            this.lblExobiology_Commander.Size = new System.Drawing.Size(65, 20);
+            this.lblExobiology_Commander.Text = "Commander";
+            // 
+            // tbExobiology_Commander
+            // 
+            this.tbExobiology_Commander.Location = new System.Drawing.Point(75, 78);
+            this.tbExobiology_Commander.Name = "tbExobiology_Commander";
+            this.tbExobiology_Commander.Size = new System.Drawing.Size(150, 20);
+            // 
+            // lblExobiology_StartDate
+            // 
+            this.lblExobiology_StartDate.Location = new System.Drawing.Point(240, 81);
+            this.lblExobiology_StartDate.Name = "lblExobiology_StartDate";
+            this.lblExobiology_StartDate.Size = new System.Drawing.Size(35, 20);
+            this.lblExobiology_StartDate.Text = "From";
+            // 
+            // dtpExobiology_StartDate
+            // 
+            this.dtpExobiology_StartDate.Format = System.Windows.Forms.DateTimePickerFormat.Short;
+            this.dtpExobiology_StartDate.Location = new System.Drawing.Point(275, 78);
+            this.dtpExobiology_StartDate.Name = "dtpExobiology_StartDate";
+            this.dtpExobiology_StartDate.Size = new System.Drawing.Size(110, 20);
+            // 
+            // btnExobiology_Import
+            // 
+            this.btnExobiology_Import.Location = new System.Drawing.Point(400, 76);
+            this.btnExobiology_Import.Name = "btnExobiology_Import";
+            this.btnExobiology_Import.Size = new System.Drawing.Size(120, 23);
+            this.btnExobiology_Import.Text = "Import journals";
+            this.btnExobiology_Import.Click += new System.EventHandler(this.btnExobiology_Import_Click);
             // 
             // tbCurrentJournalPath
             // 
@@ -218,6 +263,11 @@ namespace EDExpedition
         private System.Windows.Forms.TextBox tbExobiology_SamplingTool_CurrentSpecies;
         private System.Windows.Forms.Label lblExobiology_SamplingTool_ScanStage;
         private EDExpedition.UserControls.UC_SamplingProgress SamplingProgressExobiology;
+        private System.Windows.Forms.Label lblExobiology_Commander;
+        private System.Windows.Forms.TextBox tbExobiology_Commander;
+        private System.Windows.Forms.Label lblExobiology_StartDate;
+        private System.Windows.Forms.DateTimePicker dtpExobiology_StartDate;
+        private System.Windows.Forms.Button btnExobiology_Import;
         private System.Windows.Forms.TextBox tbCurrentJournalPath;
         private System.Windows.Forms.ProgressBar pgbExobiology_ProgressParseJournals;
         private System.Windows.Forms.Label lblExobiology_ProgressParseJournals;
