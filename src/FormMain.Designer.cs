@@ -34,6 +34,8 @@ namespace EDExpedition
             this.btnExobiology_TotalScanValue = new System.Windows.Forms.TextBox();
             this.lblExobiology_TotalAnalysed = new System.Windows.Forms.Label();
             this.btnExobiology_TotalAnalysed = new System.Windows.Forms.TextBox();
+            this.cbExobiology_OverlayNotification = new System.Windows.Forms.CheckBox();
+            this.btnExobiology_OverlaySamplingTool = new System.Windows.Forms.Button();
             this.dgvExobiology_ProbeLog = new System.Windows.Forms.DataGridView();
             this.colProbeLog_Time = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.colProbeLog_Species = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -70,6 +72,8 @@ namespace EDExpedition
             this.tabPageExobiology.Controls.Add(this.btnExobiology_TotalScanValue);
             this.tabPageExobiology.Controls.Add(this.lblExobiology_TotalAnalysed);
             this.tabPageExobiology.Controls.Add(this.btnExobiology_TotalAnalysed);
+            this.tabPageExobiology.Controls.Add(this.cbExobiology_OverlayNotification);
+            this.tabPageExobiology.Controls.Add(this.btnExobiology_OverlaySamplingTool);
             this.tabPageExobiology.Controls.Add(this.dgvExobiology_ProbeLog);
             this.tabPageExobiology.Controls.Add(this.dgvExobiology_AnalysisStatistics);
             this.tabPageExobiology.Name = "tabPageExobiology";
@@ -194,6 +198,23 @@ namespace EDExpedition
             this.btnExobiology_TotalAnalysed.Size = new System.Drawing.Size(80, 20);
             this.btnExobiology_TotalAnalysed.Text = "0";
             // 
+            // cbExobiology_OverlayNotification
+            // 
+            this.cbExobiology_OverlayNotification.Checked = true;
+            this.cbExobiology_OverlayNotification.Location = new System.Drawing.Point(8, 196);
+            this.cbExobiology_OverlayNotification.Name = "cbExobiology_OverlayNotification";
+            this.cbExobiology_OverlayNotification.Size = new System.Drawing.Size(180, 24);
+            this.cbExobiology_OverlayNotification.Text = "Screenshot reminder overlay";
+            this.cbExobiology_OverlayNotification.CheckedChanged += new System.EventHandler(this.cbExobiology_OverlayNotification_CheckedChanged);
+            // 
+            // btnExobiology_OverlaySamplingTool
+            // 
+            this.btnExobiology_OverlaySamplingTool.Location = new System.Drawing.Point(200, 196);
+            this.btnExobiology_OverlaySamplingTool.Name = "btnExobiology_OverlaySamplingTool";
+            this.btnExobiology_OverlaySamplingTool.Size = new System.Drawing.Size(150, 23);
+            this.btnExobiology_OverlaySamplingTool.Text = "Sampling tool overlay";
+            this.btnExobiology_OverlaySamplingTool.Click += new System.EventHandler(this.btnExobiology_OverlaySamplingTool_Click);
+            // 
             // dgvExobiology_ProbeLog
             // 
             this.dgvExobiology_ProbeLog.AllowUserToAddRows = false;
@@ -275,6 +296,8 @@ namespace EDExpedition
         private System.Windows.Forms.TextBox btnExobiology_TotalScanValue;
         private System.Windows.Forms.Label lblExobiology_TotalAnalysed;
         private System.Windows.Forms.TextBox btnExobiology_TotalAnalysed;
+        private System.Windows.Forms.CheckBox cbExobiology_OverlayNotification;
+        private System.Windows.Forms.Button btnExobiology_OverlaySamplingTool;
         private System.Windows.Forms.DataGridView dgvExobiology_ProbeLog;
         private System.Windows.Forms.DataGridViewTextBoxColumn colProbeLog_Time;
         private System.Windows.Forms.DataGridViewTextBoxColumn colProbeLog_Species;

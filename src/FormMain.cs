@@ -1,5 +1,6 @@
 using EDExpedition.Database.EF;
 using EDExpedition.DataStructures;
+using EDExpedition.Forms;
 using EDExpedition.Handlers;
 using EDExpedition.Modules;
 using System;
@@ -40,6 +41,19 @@ namespace EDExpedition
             DateTime startDate = dtpExobiology_StartDate.Value.Date;
             // Parse marshals every control change with Invoke, so it runs off the UI thread.
             await Task.Run(() => new JournalHandler(this).Parse(startDate));
+        }
+
+        private void cbExobiology_OverlayNotification_CheckedChanged(object sender, EventArgs e)
+        {
+            StaticData.OverlayNotificationEnabled = cbExobiology_OverlayNotification.Checked;
+        }
+
+        private void btnExobiology_OverlaySamplingTool_Click(object sender, EventArgs e)
+        {
+            // One overlay at a time; closing it sets StaticData.FormOverlaySamplingTool back to null.
+            if (StaticData.FormOverlaySamplingTool == null)
+                StaticData.FormOverlaySamplingTool = new FormOverlaySamplingTool();
+            StaticData.FormOverlaySamplingTool.Show();
         }
     }
 }

@@ -54,13 +54,13 @@ namespace EDExpedition.Forms
             // SamplingProgressExobiology
             // 
             this.SamplingProgressExobiology.Name = "SamplingProgressExobiology";
-            this.SamplingProgressExobiology.Size = new System.Drawing.Size(240, 20);
+            this.SamplingProgressExobiology.Size = new System.Drawing.Size(200, 20);
             // 
             // FormOverlaySamplingTool
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(340, 80);
+            this.ClientSize = new System.Drawing.Size(340, 100);
             this.Controls.Add(this.groupBox1);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "FormOverlaySamplingTool";
