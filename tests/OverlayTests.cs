@@ -1,3 +1,4 @@
+using EDExpedition.DataStructures;
 using EDExpedition.Modules;
 using System.Windows.Forms;
 using Xunit;
@@ -37,6 +38,20 @@ namespace EDExpedition.Tests
             Module_Exobiology.LoadData_Exobiology(Scan("Log", "Fungoida Setisis"));
             Assert.Same(before, StaticData.FormOverlayNotification);
             SetReminder(true);
+        }
+
+        [Fact]
+        public void ReminderOnlyForSpeciesStillWithoutPicture()
+        {
+            SetReminder(true);
+            StaticData.picturesObjList.Add(new DS_Picture { SpeciesName_var = "$Codex_Ent_Stratum Tectonicas;", Picture = "shot.png" });
+            StaticData.picturesObjList.Add(new DS_Picture { SpeciesName_var = "$Codex_Ent_Cactoida Vermis;" });
+            Module_Exobiology.LoadData_Exobiology(Scan("Log", "Cactoida Vermis"));
+            var before = StaticData.FormOverlayNotification;
+            Assert.Contains("Cactoida Vermis", OnUi(() => before.Controls["lblNotificationMessage"].Text));
+            Module_Exobiology.LoadData_Exobiology(Scan("Log", "Stratum Tectonicas"));
+            Assert.Same(before, StaticData.FormOverlayNotification);
+            StaticData.picturesObjList.Clear();
         }
 
         [Fact]

@@ -26,8 +26,7 @@ namespace EDExpedition.Handlers
                 .Build();
 
             var api = host.Services.GetService<IEliteDangerousApi>();
-            // This static instance is built separately from the one that is started.
-            EliteAPI = new EliteDangerousApi(host.Services);
+            EliteAPI = (EliteDangerousApi)api;
             await api.StartAsync();
 
             return Task.CompletedTask;

@@ -25,9 +25,9 @@ namespace EDExpedition.Modules
             // sampling display also advances on the earlier stages.
             UpdateSamplingTool(e);
 
-            // The reminder shows only when no picture entry for this species is still missing its
-            // picture and notifications are enabled.
-            if (!StaticData.picturesObjList.Any(x => x.SpeciesName_var == e.Species && x.Picture == null)
+            // The reminder shows only when no picture entry for this species holds a picture yet
+            // and notifications are enabled.
+            if (!StaticData.picturesObjList.Any(x => x.SpeciesName_var == e.Species && x.Picture != null)
                 && StaticData.OverlayNotificationEnabled == true)
             {
                 
