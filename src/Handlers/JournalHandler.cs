@@ -47,12 +47,12 @@ namespace EDExpedition.Handlers
 
                 ((FormMain)sender).Invoke(new Action(() =>
                 {
-                    ((ProgressBar)((FormMain)sender).Controls
+                    ((FormMain)sender).Controls
                         .Find("pgbExobiology_ProgressParseJournals", true).ToList()
-                        .OfType<ProgressBar>().First()).Value = 0;
-                    ((ProgressBar)((FormMain)sender).Controls
+                        .OfType<ProgressBar>().First().Value = 0;
+                    ((FormMain)sender).Controls
                         .Find("pgbExobiology_ProgressParseJournals", true).ToList()
-                        .OfType<ProgressBar>().First()).Maximum = journalFiles.Count;
+                        .OfType<ProgressBar>().First().Maximum = journalFiles.Count;
                 }));
 
 
@@ -117,18 +117,18 @@ namespace EDExpedition.Handlers
 
                     ((FormMain)sender).Invoke(new Action(() =>
                     {
-                        ((Label)((FormMain)sender).Controls
+                        ((FormMain)sender).Controls
                             .Find("lblExobiology_ProgressParseJournals", true).ToList()
-                            .OfType<Label>().First()).Text = String.Format("{0}/{1}", progressedFiles, totalFiles);
+                            .OfType<Label>().First().Text = String.Format("{0}/{1}", progressedFiles, totalFiles);
                     }));
 
 
                     
                     ((FormMain)sender).Invoke(new Action(() =>
                         {
-                            ((ProgressBar)((FormMain)sender).Controls
+                            ((FormMain)sender).Controls
                                 .Find("pgbExobiology_ProgressParseJournals", true).ToList()
-                                .OfType<ProgressBar>().First()).Value++;
+                                .OfType<ProgressBar>().First().Value++;
                         }));
                 }
 
