@@ -58,9 +58,9 @@ namespace EDExpedition.Modules
             // species counts once.
             if (e.ScanType == "Analyse")
             {
-                TextBox label_TotalScanValue = (TextBox)StaticData.FormMain.Controls.Find(
+                TextBox textBox_TotalScanValue = (TextBox)StaticData.FormMain.Controls.Find(
                     "btnExobiology_TotalScanValue", true).First();
-                TextBox label_TotalAnalysed = (TextBox)StaticData.FormMain.Controls.Find(
+                TextBox textBox_TotalAnalysed = (TextBox)StaticData.FormMain.Controls.Find(
                     "btnExobiology_TotalAnalysed", true).First();
                 DataGridView dgvLog = (DataGridView)StaticData.FormMain.Controls.Find(
                     "dgvExobiology_ProbeLog", true).First();
@@ -127,12 +127,12 @@ namespace EDExpedition.Modules
                 }
 
                 //update gui
-                label_TotalScanValue.Invoke(new Action(() =>
+                textBox_TotalScanValue.Invoke(new Action(() =>
                 {
                     // "n0" gives group separators without decimals, e.g. 1234567 becomes
                     // "1,234,567" under an English culture.
-                    label_TotalScanValue.Text = string.Format("{0:n0}", StaticData.Exobiology_TotalValue);
-                    label_TotalAnalysed.Text = string.Format("{0:n0}", StaticData.Exobiology_TotalAnalysed);
+                    textBox_TotalScanValue.Text = string.Format("{0:n0}", StaticData.Exobiology_TotalValue);
+                    textBox_TotalAnalysed.Text = string.Format("{0:n0}", StaticData.Exobiology_TotalAnalysed);
                 }
                 ));
 
