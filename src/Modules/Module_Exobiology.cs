@@ -74,7 +74,7 @@ namespace EDExpedition.Modules
                 // total value. SingleOrDefault throws if the price list holds the same species
                 // name twice.
                 if (pConfigElem != null)
-                    StaticData.Exobiology_TotalValue += (long)pConfigElem?.PreisFuerScan;
+                    StaticData.Exobiology_TotalValue += pConfigElem.PreisFuerScan;
 
                 StaticData.Exobiology_TotalAnalysed += 1;
 
