@@ -167,7 +167,7 @@ namespace EDExpedition.Handlers
                 // File is still in use so it it not ready
                 return false;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
